@@ -404,7 +404,7 @@ namespace PhpEDSettingsMgr
 
 				foreach (string name in subkeyNames)
 				{
-					if (name.StartsWith("PhpED", StringComparison.Ordinal))
+					if (name.StartsWith("PhpED", StringComparison.OrdinalIgnoreCase))
 					{
 						cboMigrateFrom.Properties.Items.Add(name);
 						cboMigrateTo.Properties.Items.Add(name);
