@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Configuration;
 using System.Diagnostics;
 using System.IO;
 using System.Net;
@@ -493,12 +494,12 @@ namespace PhpEDSettingsMgr
 
 		private void barBtnChkUpdates_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
-			string webinstaller = "https://updates.example/download/12";
+			string webinstaller = ConfigurationManager.AppSettings["webinstaller"];
 			string filename = "";
 			int filesize = 0;
 			string md5sum = "";
 			Version webver = null;
-			string updatexmlpath = "https://updates.example/chkupdates/12";
+			string updatexmlpath = ConfigurationManager.AppSettings["updatexmlpath"];
 			XmlTextReader xmlReader = null;
 			
 			try 

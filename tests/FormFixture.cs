@@ -42,8 +42,13 @@ namespace PhpEDSettingsMgr.Tests
 			Pump(() => false, 300);
 		}
 
-		public void Dispose()
+		public virtual void Dispose()
 		{
+			foreach (Form open in Application.OpenForms.Cast<Form>().ToArray())
+			{
+				open.Dispose();
+			}
+
 			form.Dispose();
 		}
 
@@ -107,18 +112,22 @@ namespace PhpEDSettingsMgr.Tests
 			Click(Get<Control>(button));
 		}
 
-		// Picks the file with the ButtonEdit's button and the dialog; returns the name that the dialog offered.
-		protected string ChooseFile(string edit, string dialog, string path)
+		// Types the path into the shown file dialog and confirms it; returns the name that the dialog offered.
+		protected string Confirm(string dialog, string path)
 		{
 			FileDialog fileDialog = Get<FileDialog>(dialog);
+			ComboBox fileName = Field<ComboBox>(fileDialog, "fileNameComboBox");
+			string offered = fileName.Text;
+			fileName.Text = path;
+			Field<Button>(fileDialog, "openSaveButton").PerformClick();
+			return offered;
+		}
+
+		// Picks the file with the ButtonEdit's button and its dialog; returns the name that the dialog offered.
+		protected string ChooseFile(string edit, string dialog, string path)
+		{
 			string offered = null;
-			Answer(shown =>
-			{
-				ComboBox fileName = Field<ComboBox>(fileDialog, "fileNameComboBox");
-				offered = fileName.Text;
-				fileName.Text = path;
-				Field<Button>(fileDialog, "openSaveButton").PerformClick();
-			});
+			Answer(shown => offered = Confirm(dialog, path));
 			Click(Get<Control>(edit).Controls.OfType<Button>().Single());
 			return offered;
 		}
