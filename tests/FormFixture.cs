@@ -21,7 +21,7 @@ namespace PhpEDSettingsMgr.Tests
 
 		protected FormFixture()
 		{
-			Assert.StartsWith("/tmp/", Environment.GetEnvironmentVariable("HOME"));
+			Assert.StartsWith(Path.GetTempPath(), Environment.GetEnvironmentVariable("HOME"));
 			Uninstall();
 			SetValue("PhpED 5.9\\Editor", "TabSize", 4);
 			SetValue("PhpED 5.9\\Debugger", "Host", "localhost");

@@ -184,27 +184,22 @@ namespace DevExpress.XtraEditors.Controls
 
 	public enum ButtonPredefines
 	{
-		Ellipsis,
 		Combo
 	}
 
 	public enum TextEditStyles
 	{
-		Standard,
 		DisableTextEditor
 	}
 
 	public class EditorButton
 	{
-		public EditorButton() : this(ButtonPredefines.Ellipsis)
+		public EditorButton()
 		{
 		}
 
 		public EditorButton(ButtonPredefines kind)
 		{
-			Kind = kind;
 		}
-
-		public ButtonPredefines Kind { get; private set; }
 	}
 }
