@@ -3,6 +3,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
@@ -85,6 +86,7 @@ namespace DevExpress.XtraEditors
 
 			Button button = new Button();
 			button.Text = "...";
+			button.Font = new Font(Font.FontFamily, 6);
 			button.Width = 24;
 			button.Dock = DockStyle.Right;
 			button.Click += delegate
