@@ -29,11 +29,12 @@ namespace PhpEDSettingsMgr
 		private void InitializeComponent()
 		{
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
+			this.components = new System.ComponentModel.Container();
 			this.xtraTabControl1 = new DevExpress.XtraTab.XtraTabControl();
 			this.tabExport = new DevExpress.XtraTab.XtraTabPage();
 			this.groupControl3 = new DevExpress.XtraEditors.GroupControl();
 			this.cboEncryptionMethod = new DevExpress.XtraEditors.ComboBoxEdit();
-			this.barManager1 = new DevExpress.XtraBars.BarManager();
+			this.barManager1 = new DevExpress.XtraBars.BarManager(this.components);
 			this.bar1 = new DevExpress.XtraBars.Bar();
 			this.barBtnFileMenu = new DevExpress.XtraBars.BarSubItem();
 			this.barBtnExit = new DevExpress.XtraBars.BarButtonItem();
@@ -44,7 +45,7 @@ namespace PhpEDSettingsMgr
 			this.barDockControlBottom = new DevExpress.XtraBars.BarDockControl();
 			this.barDockControlLeft = new DevExpress.XtraBars.BarDockControl();
 			this.barDockControlRight = new DevExpress.XtraBars.BarDockControl();
-			this.imageCollection1 = new DevExpress.Utils.ImageCollection();
+			this.imageCollection1 = new DevExpress.Utils.ImageCollection(this.components);
 			this.labelControl5 = new DevExpress.XtraEditors.LabelControl();
 			this.chkExportShowPasswd = new DevExpress.XtraEditors.CheckEdit();
 			this.labelControl3 = new DevExpress.XtraEditors.LabelControl();
@@ -89,10 +90,10 @@ namespace PhpEDSettingsMgr
 			this.cboMigrateTo = new DevExpress.XtraEditors.ComboBoxEdit();
 			this.groupControl5 = new DevExpress.XtraEditors.GroupControl();
 			this.cboMigrateFrom = new DevExpress.XtraEditors.ComboBoxEdit();
-			this.defaultLookAndFeel1 = new DevExpress.LookAndFeel.DefaultLookAndFeel();
+			this.defaultLookAndFeel1 = new DevExpress.LookAndFeel.DefaultLookAndFeel(this.components);
 			this.dlgSave = new System.Windows.Forms.SaveFileDialog();
 			this.dlgOpen = new System.Windows.Forms.OpenFileDialog();
-			this.alertControl1 = new DevExpress.XtraBars.Alerter.AlertControl();
+			this.alertControl1 = new DevExpress.XtraBars.Alerter.AlertControl(this.components);
 			((System.ComponentModel.ISupportInitialize)(this.xtraTabControl1)).BeginInit();
 			this.xtraTabControl1.SuspendLayout();
 			this.tabExport.SuspendLayout();

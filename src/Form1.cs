@@ -298,6 +298,10 @@ namespace PhpEDSettingsMgr
 				MessageBox.Show("Incorrect password.", "Import error", MessageBoxButtons.OK, MessageBoxIcon.Stop);
 				txtImportPasswd.Focus();
 			}
+			finally
+			{
+				if (Directory.Exists(regpath)) Directory.Delete(regpath, true);	// Cleanup, where no registry file was imported
+			}
 
 		}
 
@@ -544,6 +548,8 @@ namespace PhpEDSettingsMgr
 			catch (Exception ex) 
 			{
 				Console.WriteLine(ex.Message);
+				MessageBox.Show(string.Format("The update check failed: {0}", ex.Message), "Check for updates", MessageBoxButtons.OK, MessageBoxIcon.Error);
+				return;
 			}
 			finally
 			{
@@ -564,6 +570,10 @@ namespace PhpEDSettingsMgr
 					if (dlgSave.ShowDialog() == DialogResult.OK)
 					{
 						filename = dlgSave.FileName;
+					}
+					else
+					{
+						return;
 					}
 					
 					WebClient webclient = new WebClient();
@@ -588,6 +598,14 @@ namespace PhpEDSettingsMgr
 
 		private void DownloadCompleted(object sender, AsyncCompletedEventArgs e)
 		{
+			((WebClient)sender).Dispose();
+
+			if (e.Error != null)
+			{
+				MessageBox.Show(string.Format("The download failed: {0}", e.Error.Message), "Check for updates", MessageBoxButtons.OK, MessageBoxIcon.Error);
+				return;
+			}
+
 			this.alertControl1.Show(this, Application.ProductName, string.Format("Update downloaded"));
 		}
 	}

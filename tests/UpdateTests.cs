@@ -5,6 +5,7 @@ using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
+using System.Windows.Forms;
 using Xunit;
 
 namespace PhpEDSettingsMgr.Tests
@@ -16,7 +17,7 @@ namespace PhpEDSettingsMgr.Tests
 		private readonly string saved = Path.Combine(Path.GetTempPath(), "downloaded.exe");
 		private Process server;
 
-		private void Serve(string version)
+		private void Serve(string version, string download = "download/12")
 		{
 			File.WriteAllBytes(installer, Guid.NewGuid().ToByteArray());
 			File.Delete(saved);
@@ -37,7 +38,7 @@ namespace PhpEDSettingsMgr.Tests
 			Configuration config = (Configuration)system.GetType().GetProperty("Configuration", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(system);
 			config.AppSettings.Settings.Clear();
 			config.AppSettings.Settings.Add("updatexmlpath", string.Format("http://127.0.0.1:{0}/chkupdates/12", port));
-			config.AppSettings.Settings.Add("webinstaller", string.Format("http://127.0.0.1:{0}/download/12", port));
+			config.AppSettings.Settings.Add("webinstaller", string.Format("http://127.0.0.1:{0}/{1}", port, download));
 		}
 
 		public override void Dispose()
@@ -72,6 +73,51 @@ namespace PhpEDSettingsMgr.Tests
 			Answer(dialog => said = Reply(dialog, "OK"));
 			ClickMenu("&Help", "Check for updates");
 			Assert.Equal("Your software is up to date.", said);
+		}
+
+		[Fact]
+		public void MalformedVersionIsAnErrorNotUpToDate()
+		{
+			Serve("not-a-version");
+			string said = null;
+			Answer(dialog => said = Reply(dialog, "OK"));
+			ClickMenu("&Help", "Check for updates");
+			Assert.StartsWith("The update check failed: ", said);
+		}
+
+		[Fact]
+		public void CancelledSaveDialogDownloadsNothing()
+		{
+			Serve("99.0.0.0");
+			File.Delete("PhpEDSettingsMgrSetup.exe");
+			Answer(question =>
+			{
+				Reply(question, "Yes");
+				Answer(shown => Field<Button>(Get<FileDialog>("dlgSave"), "cancelButton").PerformClick());
+			});
+			ClickMenu("&Help", "Check for updates");
+			Assert.False(Pump(() => Alerted("Update downloaded"), 2000));
+			Assert.False(File.Exists("PhpEDSettingsMgrSetup.exe"));
+		}
+
+		[Fact]
+		public void FailedDownloadIsAnErrorNotDownloaded()
+		{
+			Serve("99.0.0.0", "download/missing");
+			string said = null;
+			Answer(question =>
+			{
+				Reply(question, "Yes");
+				Answer(shown =>
+				{
+					Confirm("dlgSave", saved);
+					Answer(error => said = Reply(error, "OK"));
+				});
+			});
+			ClickMenu("&Help", "Check for updates");
+			Assert.True(Pump(() => said != null, 10000));
+			Assert.StartsWith("The download failed: ", said);
+			Assert.False(Alerted("Update downloaded"));
 		}
 	}
 }

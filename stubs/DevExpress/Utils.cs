@@ -49,6 +49,11 @@ namespace DevExpress.Utils
 	{
 		private readonly ImageList list = new ImageList();
 
+		public ImageCollection(IContainer container)
+		{
+			container.Add(this);
+		}
+
 		public ImageList.ImageCollection Images
 		{
 			get { return list.Images; }
@@ -105,5 +110,10 @@ namespace DevExpress.LookAndFeel
 	public class DefaultLookAndFeel : Component
 	{
 		public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
+
+		public DefaultLookAndFeel(IContainer container)
+		{
+			container.Add(this);
+		}
 	}
 }

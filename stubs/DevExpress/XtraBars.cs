@@ -131,6 +131,11 @@ namespace DevExpress.XtraBars
 		public Bar MainMenu { get; set; }
 		public int MaxItemId { get; set; }
 
+		public BarManager(IContainer container)
+		{
+			container.Add(this);
+		}
+
 		public void BeginInit()
 		{
 		}
@@ -171,6 +176,11 @@ namespace DevExpress.XtraBars.Alerter
 		public int AutoFormDelay { get; set; }
 		public AlertFormShowingEffect FormShowingEffect { get; set; }
 		public bool ShowPinButton { get; set; }
+
+		public AlertControl(IContainer container)
+		{
+			container.Add(this);
+		}
 
 		public void Show(Form owner, string caption, string text)
 		{
