@@ -32,7 +32,7 @@ namespace PhpEDSettingsMgr
 
 		private void barBtnAbout_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
-			DevExpress.XtraEditors.XtraForm frm = (DevExpress.XtraEditors.XtraForm)new AboutForm();
+			DevExpress.XtraEditors.XtraForm frm = new AboutForm();
 
 			frm.Top = this.Top - (frm.Height - this.Height) / 2;
 			frm.Left = this.Left - (frm.Width - this.Width) / 2;
